@@ -1,0 +1,9 @@
+// Stand-ins for the hooks library and the shared scans library, whose namespaces Wrappers.4.cs
+// only imports.
+namespace Reloaded.Hooks.Definitions {
+    public interface IReloadedHooks { }
+}
+
+namespace SharedScans.Interfaces {
+    public interface ISharedScans { }
+}
