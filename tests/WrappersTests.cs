@@ -1,6 +1,5 @@
 using System.Reflection;
 using p3rpc.flowscriptframework.Interfaces;
-using p3rpc.flowscriptframework.test;
 
 namespace p3rpc.flowscriptframework.test.Tests;
 
