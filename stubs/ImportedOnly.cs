@@ -1,5 +1,5 @@
-// Stand-ins for the hooks library and the shared scans library, whose namespaces Wrappers.4.cs
-// only imports.
+// Stand-ins for the hooks library and the shared scans library, whose namespaces
+// Wrappers.MovieAndAstrea.cs only imports.
 namespace Reloaded.Hooks.Definitions {
     public interface IReloadedHooks { }
 }
