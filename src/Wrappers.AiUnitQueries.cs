@@ -12,8 +12,6 @@ public partial class Wrappers
 	/// </summary>
 	public int AI_GET_ENID_MAXSERIAL(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_ENID_MAXSERIAL";
 		var _paramLength = 1;
 		// SetCount grows the list to its final length before AsSpan is taken. That makes every
 		// slot writable through the span without Add calls. The span stays valid only while the
@@ -25,7 +23,7 @@ public partial class Wrappers
 		_paramSpan[_i] = new IntParam(param0); // 0
 		// The list is handed over with exactly _paramLength entries, all filled. If a slot were
 		// left unset, InvokeInt would receive a null entry.
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_ENID_MAXSERIAL", _params);
 	}
 
 	/// <summary>
@@ -46,13 +44,11 @@ public partial class Wrappers
 
 	public int AI_GET_FRHP(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_FRHP";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_FRHP", _params);
 	}
 
 	public int AI_GET_UNIRANDOM()
@@ -62,117 +58,97 @@ public partial class Wrappers
 
 	/// <summary>
 	/// The AI_GET_UNI* readers all share this one-argument shape and return the command's integer
-	/// unchanged. Only _name tells them apart, so a typo in it calls a different command or an
-	/// unknown one.
+	/// unchanged. Only the command name tells them apart, so a typo in it calls a different
+	/// command or an unknown one.
 	/// </summary>
 	public int AI_GET_UNIATAB(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIATAB";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIATAB", _params);
 	}
 
 	public int AI_GET_UNIATAB_ST(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIATAB_ST";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIATAB_ST", _params);
 	}
 
 	public int AI_GET_UNIATAB_DW(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIATAB_DW";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIATAB_DW", _params);
 	}
 
 	public int AI_GET_UNIWEAK(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIWEAK";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIWEAK", _params);
 	}
 
 	public int AI_GET_UNIWEAK_ST(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIWEAK_ST";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIWEAK_ST", _params);
 	}
 
 	public int AI_GET_UNIWEAK_DW(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIWEAK_DW";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIWEAK_DW", _params);
 	}
 
 	public int AI_GET_UNIHANSYA(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIHANSYA";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIHANSYA", _params);
 	}
 
 	public int AI_GET_UNIKYUSYU(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIKYUSYU";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIKYUSYU", _params);
 	}
 
 	public int AI_GET_UNIMUKOU(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIMUKOU";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIMUKOU", _params);
 	}
 
 	public int AI_GET_UNIRESIST(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_UNIRESIST";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_UNIRESIST", _params);
 	}
 
 	/// <summary>
@@ -181,35 +157,29 @@ public partial class Wrappers
 	/// </summary>
 	public int AI_RND(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_RND";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_RND", _params);
 	}
 
 	public int AI_GET_GLOBAL(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_GET_GLOBAL";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_GET_GLOBAL", _params);
 	}
 
 	public int BTL_GET_COUNTER(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "BTL_GET_COUNTER";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("BTL_GET_COUNTER", _params);
 	}
 
 	/// <summary>
@@ -218,8 +188,6 @@ public partial class Wrappers
 	/// </summary>
 	public int AI_SET_GLOBAL(int param0, int param1)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_SET_GLOBAL";
 		var _paramLength = 2;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
@@ -228,7 +196,7 @@ public partial class Wrappers
 		// extra increment would leave a slot unwritten; a missing one would overwrite slot 0.
 		_i++;
 		_paramSpan[_i] = new IntParam(param1); // 1
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_SET_GLOBAL", _params);
 	}
 
 	/// <summary>
@@ -237,15 +205,13 @@ public partial class Wrappers
 	/// </summary>
 	public int BTL_SET_COUNTER(int param0, int param1)
 	{
-		var _invoke = FlowLib;
-		var _name = "BTL_SET_COUNTER";
 		var _paramLength = 2;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
 		_i++;
 		_paramSpan[_i] = new IntParam(param1); // 1
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("BTL_SET_COUNTER", _params);
 	}
 
 	public int BTL_GET_CURRENT_CHARAID()
@@ -259,13 +225,11 @@ public partial class Wrappers
 	/// </summary>
 	public void CALL_FIELDBATTLE(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "CALL_FIELDBATTLE";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("CALL_FIELDBATTLE", _params);
 	}
 
 	/// <summary>
@@ -273,8 +237,6 @@ public partial class Wrappers
 	/// </summary>
 	public void CALL_EVENTBATTLE(int param0, int param1, int param2)
 	{
-		var _invoke = FlowLib;
-		var _name = "CALL_EVENTBATTLE";
 		var _paramLength = 3;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
@@ -284,7 +246,7 @@ public partial class Wrappers
 		_i++;
 		_paramSpan[_i] = new IntParam(param2); // 2
 		// Void commands use InvokeVoid, so any value the script produces is discarded.
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("CALL_EVENTBATTLE", _params);
 	}
 
 	public int AI_CHK_MYGROUP()
@@ -316,116 +278,96 @@ public partial class Wrappers
 	/// </summary>
 	public void AI_ADD_REINFORCEMENT(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_ADD_REINFORCEMENT";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_ADD_REINFORCEMENT", _params);
 	}
 
 	public int AI_CHK_SUMMONCNT(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_CHK_SUMMONCNT";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		return _invoke.InvokeInt(_name, _params);
+		return FlowLib.InvokeInt("AI_CHK_SUMMONCNT", _params);
 	}
 
 	/// <summary>
 	/// The AI_TAR_* wrappers pass one integer to the matching targeting command and return nothing.
-	/// They differ only in the command name, so a new variant needs just _name changed.
+	/// They differ only in the command name, so a new variant needs just the name changed.
 	/// </summary>
 	public void AI_TAR_HANSYA(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_HANSYA";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_HANSYA", _params);
 	}
 
 	public void AI_TAR_KYUSYU(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_KYUSYU";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_KYUSYU", _params);
 	}
 
 	public void AI_TAR_MUKOU(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_MUKOU";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_MUKOU", _params);
 	}
 
 	public void AI_TAR_WEAK(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_WEAK";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_WEAK", _params);
 	}
 
 	public void AI_TAR_NOTHANSYA(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_NOTHANSYA";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_NOTHANSYA", _params);
 	}
 
 	public void AI_TAR_NOTKYUSYU(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_NOTKYUSYU";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_NOTKYUSYU", _params);
 	}
 
 	public void AI_TAR_NOTMUKOU(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_NOTMUKOU";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_NOTMUKOU", _params);
 	}
 
 	public void AI_TAR_NOTWEAK(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_NOTWEAK";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_NOTWEAK", _params);
 	}
 
 	/// <summary>
@@ -434,13 +376,11 @@ public partial class Wrappers
 	/// </summary>
 	public void AI_TAR_HANSYA_ST(int param0)
 	{
-		var _invoke = FlowLib;
-		var _name = "AI_TAR_HANSYA_ST";
 		var _paramLength = 1;
 		var _params = new List<IInvokeParams>(_paramLength); CollectionsMarshal.SetCount(_params, _paramLength); var _paramSpan = CollectionsMarshal.AsSpan(_params);
 		var _i = 0;
 		_paramSpan[_i] = new IntParam(param0); // 0
-		_invoke.InvokeVoid(_name, _params);
+		FlowLib.InvokeVoid("AI_TAR_HANSYA_ST", _params);
 	}
 
 }

@@ -10,8 +10,6 @@ public partial class Wrappers
     /// </summary>
     public void BTL_COUNTDOWN_SPEED(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_COUNTDOWN_SPEED";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         // SetCount makes the list length equal to numParams, so indexing through the span below is
@@ -24,8 +22,7 @@ public partial class Wrappers
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_COUNTDOWN_SPEED", ls);
     }
 
     /// <summary>
@@ -34,20 +31,14 @@ public partial class Wrappers
     /// </summary>
     public void BTL_CINEMASCOPE_START()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CINEMASCOPE_START";
         var ls = new List<IInvokeParams>();
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CINEMASCOPE_START", ls);
     }
 
     public void BTL_CINEMASCOPE_END()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CINEMASCOPE_END";
         var ls = new List<IInvokeParams>();
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CINEMASCOPE_END", ls);
     }
 
     /// <summary>
@@ -55,31 +46,24 @@ public partial class Wrappers
     /// </summary>
     public int BTL_CUTSCENE_LOAD(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CUTSCENE_LOAD";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("BTL_CUTSCENE_LOAD", ls);
     }
 
     public void BTL_CUTSCENE_LOADSYNC(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CUTSCENE_LOADSYNC";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CUTSCENE_LOADSYNC", ls);
     }
 
     /// <summary>
@@ -88,8 +72,6 @@ public partial class Wrappers
     /// </summary>
     public void BTL_CUTSCENE_PLAY(int param0, int param1, int param2, int param3, int param4)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CUTSCENE_PLAY";
         var numParams = 5;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -104,86 +86,64 @@ public partial class Wrappers
         objParams[i] = new IntParam(param3);
         i++;
         objParams[i] = new IntParam(param4);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CUTSCENE_PLAY", ls);
     }
 
     public void BTL_CUTSCENE_SYNC(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CUTSCENE_SYNC";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CUTSCENE_SYNC", ls);
     }
 
     public void BTL_CUTSCENE_END(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CUTSCENE_END";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CUTSCENE_END", ls);
     }
 
     public void BTL_COUNTDOWN_VISIBLE()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_COUNTDOWN_VISIBLE";
         var ls = new List<IInvokeParams>();
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_COUNTDOWN_VISIBLE", ls);
     }
 
     public void BTL_COUNTDOWN_HIDDEN()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_COUNTDOWN_HIDDEN";
         var ls = new List<IInvokeParams>();
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_COUNTDOWN_HIDDEN", ls);
     }
 
     public void BTL_UI_VISIBLE()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_UI_VISIBLE";
         var ls = new List<IInvokeParams>();
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_UI_VISIBLE", ls);
     }
 
     public void BTL_UI_HIDDEN()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_UI_HIDDEN";
         var ls = new List<IInvokeParams>();
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_UI_HIDDEN", ls);
     }
 
     public void BTL_PLAY_BG_RAIL_ANIM(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_PLAY_BG_RAIL_ANIM";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_PLAY_BG_RAIL_ANIM", ls);
     }
 
     /// <summary>
@@ -193,8 +153,6 @@ public partial class Wrappers
     /// </summary>
     public void BTL_REQ_ASSIST(int param0, int param1, float param2)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_REQ_ASSIST";
         var numParams = 3;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -207,28 +165,22 @@ public partial class Wrappers
         // This is slot 2 of 3. The slot index is advanced only between writes, so after the last
         // write i equals numParams - 1.
         objParams[i] = new FloatParam(param2);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_REQ_ASSIST", ls);
     }
 
     public void BTL_PLAY_BG_STRAP_ANIM(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_PLAY_BG_STRAP_ANIM";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_PLAY_BG_STRAP_ANIM", ls);
     }
 
     public void AI_ACT_SKILL_EX(int param0, int param1)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_ACT_SKILL_EX";
         var numParams = 2;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -237,14 +189,11 @@ public partial class Wrappers
         objParams[i] = new IntParam(param0);
         i++;
         objParams[i] = new IntParam(param1);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("AI_ACT_SKILL_EX", ls);
     }
 
     public void BTL_PLAY_BG_ANIM(int param0, int param1)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_PLAY_BG_ANIM";
         var numParams = 2;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -253,8 +202,7 @@ public partial class Wrappers
         objParams[i] = new IntParam(param0);
         i++;
         objParams[i] = new IntParam(param1);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_PLAY_BG_ANIM", ls);
     }
 
     /// <summary>
@@ -263,8 +211,6 @@ public partial class Wrappers
     /// </summary>
     public void BTL_CUTSCENE_PLAY_ACTOR3(int param0, int param1, int param2, int param3, int param4, int param5, int param6)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CUTSCENE_PLAY_ACTOR3";
         var numParams = 7;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -285,8 +231,7 @@ public partial class Wrappers
         objParams[i] = new IntParam(param6);
         // Every one of the numParams slots has been written by this point. An unwritten slot would
         // reach the framework as null.
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_CUTSCENE_PLAY_ACTOR3", ls);
     }
 
     /// <summary>
@@ -294,23 +239,17 @@ public partial class Wrappers
     /// </summary>
     public int AI_GET_ENID_ACTTURNCOUNT(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_ENID_ACTTURNCOUNT";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_ENID_ACTTURNCOUNT", ls);
     }
 
     public void AI_SET_ENID_MAXACTTURN(int param0, int param1)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_SET_ENID_MAXACTTURN";
         var numParams = 2;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -319,29 +258,22 @@ public partial class Wrappers
         objParams[i] = new IntParam(param0);
         i++;
         objParams[i] = new IntParam(param1);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("AI_SET_ENID_MAXACTTURN", ls);
     }
 
     public int AI_GET_FRID_ACTTURNCOUNT(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_FRID_ACTTURNCOUNT";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_FRID_ACTTURNCOUNT", ls);
     }
 
     public void AI_SET_FRID_MAXACTTURN(int param0, int param1)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_SET_FRID_MAXACTTURN";
         var numParams = 2;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -350,8 +282,7 @@ public partial class Wrappers
         objParams[i] = new IntParam(param0);
         i++;
         objParams[i] = new IntParam(param1);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("AI_SET_FRID_MAXACTTURN", ls);
     }
 
     /// <summary>
@@ -360,17 +291,13 @@ public partial class Wrappers
     /// </summary>
     public int AI_CHK_FRBAD_ALL(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_CHK_FRBAD_ALL";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_CHK_FRBAD_ALL", ls);
     }
 
     /// <summary>
@@ -379,8 +306,6 @@ public partial class Wrappers
     /// </summary>
     public void BTL_REQ_ASSIST_SEQ(int param0, int param1, float param2)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_REQ_ASSIST_SEQ";
         var numParams = 3;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -391,52 +316,40 @@ public partial class Wrappers
         objParams[i] = new IntParam(param1);
         i++;
         objParams[i] = new FloatParam(param2);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("BTL_REQ_ASSIST_SEQ", ls);
     }
 
     public int BTL_CHK_PARTYIN_ID(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_CHK_PARTYIN_ID";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("BTL_CHK_PARTYIN_ID", ls);
     }
 
     public void AI_ACT_TAKEOVER(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_ACT_TAKEOVER";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("AI_ACT_TAKEOVER", ls);
     }
 
     public int AI_CHK_TAKEOVER(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_CHK_TAKEOVER";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_CHK_TAKEOVER", ls);
     }
 
     /// <summary>
@@ -444,111 +357,80 @@ public partial class Wrappers
     /// </summary>
     public int BTL_GET_NYX_ID()
     {
-        var objectToCall = FlowLib;
-        var functionName = "BTL_GET_NYX_ID";
         var ls = new List<IInvokeParams>();
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("BTL_GET_NYX_ID", ls);
     }
 
     public int AI_CHK_UNIATTACK(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_CHK_UNIATTACK";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_CHK_UNIATTACK", ls);
     }
 
     public void AI_TAR_UID(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_TAR_UID";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        objectToCall.InvokeVoid(functionName, 
-            ls);
+        FlowLib.InvokeVoid("AI_TAR_UID", ls);
     }
 
     public int AI_GET_P_NOW_HP(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_P_NOW_HP";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_P_NOW_HP", ls);
     }
 
     public int AI_GET_P_NOW_SP(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_P_NOW_SP";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_P_NOW_SP", ls);
     }
 
     public int AI_GET_P_MAX_HP(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_P_MAX_HP";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_P_MAX_HP", ls);
     }
 
     public int AI_GET_P_MAX_SP(int param0)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_P_MAX_SP";
         var numParams = 1;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
         Span<IInvokeParams> objParams = CollectionsMarshal.AsSpan(ls);
         var i = 0;
         objParams[i] = new IntParam(param0);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_P_MAX_SP", ls);
     }
 
     public int AI_GET_UNIHPMIN()
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_GET_UNIHPMIN";
         var ls = new List<IInvokeParams>();
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_GET_UNIHPMIN", ls);
     }
 
     /// <summary>
@@ -556,8 +438,6 @@ public partial class Wrappers
     /// </summary>
     public int AI_CHK_UNIANALYZE_OPEN(int param0, int param1)
     {
-        var objectToCall = FlowLib;
-        var functionName = "AI_CHK_UNIANALYZE_OPEN";
         var numParams = 2;
         var ls = new List<IInvokeParams>(numParams);
         CollectionsMarshal.SetCount(ls, numParams);
@@ -566,9 +446,7 @@ public partial class Wrappers
         objParams[i] = new IntParam(param0);
         i++;
         objParams[i] = new IntParam(param1);
-        var val = objectToCall.InvokeInt(functionName, 
-            ls);
-        return val;
+        return FlowLib.InvokeInt("AI_CHK_UNIANALYZE_OPEN", ls);
     }
 
 
